@@ -59,7 +59,7 @@ namespace MediaDevices
             File.Delete(Local(path));
         }
 
-        /// <summary>Like the device, this makes a new file and does not overwrite one.</summary>
+        /// <summary>Makes a new file and never overwrites one: the caller deletes the old file first.</summary>
         public void UploadFile(Stream stream, string path)
         {
             using (FileStream fs = new FileStream(Local(path), FileMode.CreateNew))
