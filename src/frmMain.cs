@@ -178,9 +178,15 @@ namespace 智能巡检仪设置
                     if (device.FileExists(srcFileName))
                     {
                         // The whole file is read as one string before parsing.
-                        string content= device.GetFileInfo(srcFileName).OpenText().ReadToEnd();
-                        ReadXML(content);
-                        MessageBox.Show(Program.GetLanguageString("MSGReadOK"), Program.GetLanguageString("AppName"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        string content;
+                        using (StreamReader reader = device.GetFileInfo(srcFileName).OpenText())
+                        {
+                            content = reader.ReadToEnd();
+                        }
+                        if (ReadXML(content))
+                        {
+                            MessageBox.Show(Program.GetLanguageString("MSGReadOK"), Program.GetLanguageString("AppName"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        }
                     }
                     else
                     {
@@ -240,9 +246,10 @@ namespace 智能巡检仪设置
 
         /// <summary>
         /// Fills the form from config XML. Every field is cleared first, so an element missing from
-        /// the file shows as blank rather than keeping the previous value.
+        /// the file shows as blank rather than keeping the previous value. Returns false when the XML
+        /// cannot be parsed; the error has then been shown.
         /// </summary>
-        private void ReadXML(string str)
+        private bool ReadXML(string str)
         {
             this.txtMachineSerialNum.Text = "";
             this.txtUpdateLocation.Text = "";
@@ -314,10 +321,12 @@ namespace 智能巡检仪设置
                         lstTel.Items.Add(ts);
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, Program.GetLanguageString("AppName"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 

@@ -44,19 +44,18 @@ public class FrmMainTests : IDisposable
         return (T)form.Controls.Find(name, true)[0];
     }
 
-    /// <summary>Clicks a button; the modal form it opens is handed to answer. Returns whether one opened.</summary>
-    private bool Click(string button, Action<Form> answer = null)
+    /// <summary>Clicks a button; each modal form it opens is handed to answer. Returns how many opened.</summary>
+    private int Click(string button, Action<Form> answer = null)
     {
-        bool opened = false;
+        ArrayList opened = new ArrayList();
         Timer timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
             foreach (Form f in new ArrayList(Application.OpenForms))
             {
-                if (f != form && f.Visible && !opened)
+                if (f != form && f.Visible && !opened.Contains(f))
                 {
-                    opened = true;
-                    timer.Stop();
+                    opened.Add(f);
                     (answer ?? (m => m.Close()))(f);
                 }
             }
@@ -64,12 +63,12 @@ public class FrmMainTests : IDisposable
         timer.Start();
         Get<Button>(button).PerformClick();
         timer.Dispose();
-        return opened;
+        return opened.Count;
     }
 
     private void Enter(string button, string text)
     {
-        Assert.True(Click(button, dialog =>
+        Assert.Equal(1, Click(button, dialog =>
         {
             dialog.Controls.Find("txtEntry", true)[0].Text = text;
             ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
@@ -149,7 +148,7 @@ public class FrmMainTests : IDisposable
         Enter("btnAddWIFI", "net1,pw1");
         Enter("btnAddWIFI", "net2");
         Enter("btnAddTel", "110");
-        Assert.True(Click("btnSave"));
+        Assert.Equal(1, Click("btnSave"));
 
         string file = Path.Combine(root, "A", DeviceConfig);
         XElement config = XDocument.Load(file).Root;
@@ -170,7 +169,7 @@ public class FrmMainTests : IDisposable
         string local = Path.Combine(Application.StartupPath, "config.xml");
         File.Delete(local);
         Start();
-        Assert.True(Click("btnSave"));
+        Assert.Equal(1, Click("btnSave"));
         Assert.False(File.Exists(local));
         Assert.Empty(Directory.GetFileSystemEntries(root));
     }
@@ -188,10 +187,16 @@ public class FrmMainTests : IDisposable
         Enter("btnAddTel", "old");
         Enter("btnAddWIFI", "old");
 
-        Assert.True(Click("btnRead"));
+        Assert.Equal(1, Click("btnRead"));
         Assert.Equal(new[] { "M<7>", "http://u", "h", "2121", "u&1", "" }, Fields());
         Assert.Equal(new[] { "w1", "w2" }, Items("lstWIFI"));
         Assert.Equal(new[] { "120" }, Items("lstTel"));
+        // The device file is no longer held open.
+        File.Open(file, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+
+        // A file that is not XML shows its parse error and no read-succeeded message.
+        File.WriteAllText(file, "<config><machineSerialNum>M1");
+        Assert.Equal(1, Click("btnRead"));
     }
 
     [Fact]
@@ -200,7 +205,7 @@ public class FrmMainTests : IDisposable
         Start("A");
         Fill("1", "2", "3", "4", "5", "6");
         Enter("btnAddTel", "110");
-        Assert.True(Click("btnRead"));
+        Assert.Equal(1, Click("btnRead"));
         Assert.Equal(new[] { "1", "2", "3", "4", "5", "6" }, Fields());
         Assert.Equal(new[] { "110" }, Items("lstTel"));
     }
