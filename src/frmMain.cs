@@ -306,19 +306,17 @@ namespace 智能巡检仪设置
 
                     // GetElementsByTagName finds wifi elements at any depth in document order, so
                     // the list keeps the saved order.
-                    var nodes = root.GetElementsByTagName("wifi");
+                    var wifiNodes = root.GetElementsByTagName("wifi");
                     this.lstWIFI.Items.Clear();
-                    foreach (var node in nodes)
+                    foreach (System.Xml.XmlNode node in wifiNodes)
                     {
-                        string ws = ((System.Xml.XmlElement)node).InnerText;
-                        lstWIFI.Items.Add(ws);
+                        lstWIFI.Items.Add(node.InnerText);
                     }
-                    var nodes2 = root.GetElementsByTagName("phonenum");
+                    var phoneNodes = root.GetElementsByTagName("phonenum");
                     this.lstTel.Items.Clear();
-                    foreach (var node in nodes2)
+                    foreach (System.Xml.XmlNode node in phoneNodes)
                     {
-                        string ts = ((System.Xml.XmlElement)node).InnerText;
-                        lstTel.Items.Add(ts);
+                        lstTel.Items.Add(node.InnerText);
                     }
                 }
                 return true;
