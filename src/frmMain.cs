@@ -122,7 +122,7 @@ namespace 智能巡检仪设置
                 // The local copy in the program folder is overwritten on every save and is the
                 // stream that gets uploaded.
                 string filepath = System.Windows.Forms.Application.StartupPath + @"\config.xml";
-                string upLocalFileName = "/内部存储/Android/data/cfg/config.xml";
+                string uploadFileName = "/内部存储/Android/data/cfg/config.xml";
 
                 // The writer is closed before the file is reopened for reading below.
                 StreamWriter sw = new StreamWriter(filepath, false);
@@ -142,11 +142,11 @@ namespace 智能巡检仪设置
                     {
                         // The old file is removed first, so the uploaded file fully replaces the
                         // previous configuration at the same path.
-                        if (device.FileExists(upLocalFileName))
+                        if (device.FileExists(uploadFileName))
                         {
-                            device.DeleteFile(upLocalFileName);
+                            device.DeleteFile(uploadFileName);
                         }
-                        device.UploadFile(fs, upLocalFileName);
+                        device.UploadFile(fs, uploadFileName);
                     }
                     device.Disconnect();
                     MessageBox.Show(Program.GetLanguageString("MSGSaveOK"), Program.GetLanguageString("AppName"), MessageBoxButtons.OK, MessageBoxIcon.Information);
